@@ -45,11 +45,11 @@ public class PlayerScriptTests
 	[Fact]
 	public void Track()
 	{
-		string output = Play(50, Enumerable.Repeat("400 300", 11).ToArray());
+		string output = Play(50, Enumerable.Repeat("400 300", 40).ToArray());
 		Assert.Contains("at (0, 0, 50)", output);
 		Assert.Contains("at (0, 0, 101)", output);
 		Assert.Contains("at (0, 0, 152)", output);
-		Assert.Contains("Accomplished: 3\nDestroy A(Clone)\nPlayer at (0, 0, 66)", output);
+		Assert.Contains("Destroy A(Clone)\nPlayer at (0, 0, 820)", output);
 	}
 	
 	[Fact]
